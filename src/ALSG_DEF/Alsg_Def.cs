@@ -698,15 +698,15 @@ namespace ALSG_DEF
         }
 
         /// <summary>
-        /// Only SamplerModel.ALSX gets the GC limit of 50. Every other model, including any value
+        /// Only SamplerModel.GC gets the GC limit of 50. Every other model, including any value
         /// added to the enum later, falls through to the HPLC limit of 99.
         /// </summary>
         public short GetMaxWashes(SamplerModel Model)
         {
-            // if ALSX -> GC else -> HPLC
+            // GC -> GC limit, else -> HPLC limit
             switch (Model)
             {
-                case SamplerModel.ALSX: return MaxWashes_GC;
+                case SamplerModel.GC: return MaxWashes_GC;
                 default: return MaxWashes_HPLC;
             }
         }

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PELVOTEC_IF;
+using ALSG_IF;
 
 using Ini;
 using System.Globalization;
-using PELVOTEC_DEF;
+using ALSG_DEF;
 
 namespace DravaTo
 {
@@ -28,13 +28,13 @@ namespace DravaTo
         #endregion
 
         #region Public_Members
-        public Pelvotec clsPelvotec;
+        public Alsg clsPelvotec;
         public ErrorForm clsError;
         public RunForm clsRun;
         #endregion
 
         #region Public_Methods
-        public SequenceForm(Pelvotec Pelvotec)
+        public SequenceForm(Alsg Pelvotec)
         {
             clsPelvotec = Pelvotec;
 
@@ -302,9 +302,9 @@ namespace DravaTo
                 cmboVial.Items.Add(iRow.ToString());
             }
 
-            // Only when the remembered vial index is beyond the new list is the selection moved to
-            // the last item.
-            if (cmboVial.Items.Count < sSeqTempTable[iRowIndex].iVial)
+            // Only when the remembered vial is no longer listed is the selection moved to the last
+            // item.
+            if (cmboVial.Items.Count <= sSeqTempTable[iRowIndex].iVial)
                 cmboVial.Value = cmboVial.Items[cmboVial.Items.Count - 1].ToString();
         }
 
