@@ -162,5 +162,26 @@ namespace DravaTo.Tests
             Assert.Equal(1, clsController.clsAlsg.Parameters.nStatus_InjNo[0]);
             clsController.Close();
         }
+
+        [Fact]
+        public void MethodChecksFollowTheSyringeAndTheWashStation()
+        {
+            Alsg clsAlsg = new Alsg();
+            clsAlsg.MethodParameters[0].dSISampleVol = 8;
+            clsAlsg.MethodParameters[0].dSIAirGapVol = 2;
+            Assert.True(clsAlsg.CheckMethodVolumeOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+            clsAlsg.MethodParameters[0].dSISampleVol = 8.5;
+            Assert.False(clsAlsg.CheckMethodVolumeOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+            clsAlsg.Parameters.nSamplerMode = (short)SamplerModel.HPLC;
+            Assert.True(clsAlsg.CheckMethodVolumeOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+
+            clsAlsg.MethodParameters[0].dInjectionSpeed = 151;
+            Assert.False(clsAlsg.CheckMethodSpeedOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+            Assert.True(clsAlsg.CheckMethodSpeedOutOfRange(0, SyringeVolume.SYR_VOL_25_UL));
+
+            clsAlsg.MethodParameters[0].nPostSolv2 = 1;
+            Assert.False(clsAlsg.CheckForWashStationOutOfRange(0, WashStationType.WS_TYP_SW));
+            Assert.True(clsAlsg.CheckForWashStationOutOfRange(0, WashStationType.WS_TYP_SSW));
+        }
     }
 }
