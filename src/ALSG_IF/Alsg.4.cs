@@ -477,9 +477,9 @@ namespace ALSG_IF
         /// </summary>
         public bool DisConnect()
         {
-            // bInterfaceConnected and bDeviceConnected are not changed here. The next
-            // CheckConnection therefore takes the already-connected branch and only polls the
-            // device.
+            // Both flags are cleared, so the next CheckConnection makes a full Connect again.
+            bInterfaceConnected = false;
+            bDeviceConnected = false;
             return clsAlsgApi.DisConnect();
         }
 

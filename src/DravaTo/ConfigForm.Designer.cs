@@ -826,7 +826,7 @@ namespace DravaTo
 				this.clsAlsg.DisConnect();
 				if (!this.clsAlsg.Connect((byte)num))
 				{
-					if (this.clsAlsg.GetError() == 2)
+					if (this.clsAlsg.GetError() != 0)
 					{
 						ErrorForm errorForm = new ErrorForm();
 						errorForm.UpdateErrorMsg(this.clsAlsg.GetErrorText(this.clsAlsg.GetError()));

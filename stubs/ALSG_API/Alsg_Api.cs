@@ -63,7 +63,9 @@ namespace ALSG_API
         public short Connect(short nPort)
         {
             nConnectedPort = (nPort == 0 || nPort == nDevicePort) ? nDevicePort : (short)0;
-            nError = nConnectedPort == 0 ? (short)AlsgErrors.ERROR_OPEN_IFACE_FAILED : (short)AlsgErrors.ERROR_NO;
+            // A named port without the device can't be opened; a search (port 0) that finds no
+            // device answers that none is connected.
+            nError = nConnectedPort != 0 ? (short)AlsgErrors.ERROR_NO : nPort == 0 ? (short)AlsgErrors.ERROR_NO_DEVICE_CONNECTED : (short)AlsgErrors.ERROR_OPEN_IFACE_FAILED;
             return nConnectedPort;
         }
 

@@ -143,7 +143,7 @@ namespace DravaTo.Tests
 
             ErrorForm clsError = Answer<ErrorForm>(() => cmbPort.SelectedIndex = 4, e =>
             {
-                Assert.StartsWith("Opening Interface Failed", Find<Label>(e, "lblErrorMsg").Text);
+                Assert.Equal("No Device Connected", Find<Label>(e, "lblErrorMsg").Text);
                 Click(e, "btnOK");
             });
             Assert.NotNull(clsError);

@@ -46,6 +46,9 @@ namespace DravaTo.Tests
             Assert.Equal(nPort, clsAlsg.Parameters.nComPortIndex);
             Assert.Equal(bConnected, clsAlsg.bDeviceConnected);
             Assert.Equal(bConnected, clsAlsg.CheckConnection());
+
+            clsAlsg.DisConnect();
+            Assert.Equal(bConnected, clsAlsg.CheckConnection());
         }
 
         [Fact]
