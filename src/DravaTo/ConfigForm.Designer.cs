@@ -831,7 +831,7 @@ namespace DravaTo
 						ErrorForm errorForm = new ErrorForm();
 						errorForm.UpdateErrorMsg(this.clsAlsg.GetErrorText(this.clsAlsg.GetError()));
 						errorForm.ShowDialog();
-						errorForm.Close();
+						errorForm.Dispose();
 						this.cmbPort.SelectedIndex = this.clsAlsg.Parameters.nComPortIndex - 1;
 						this.clsAlsg.Connect((byte)this.clsAlsg.Parameters.nComPortIndex);
 					}

@@ -159,7 +159,7 @@ namespace DravaTo
             dgvSeqTable.AllowUserToResizeColumns = false;
             dgvSeqTable.AllowUserToResizeRows = false;
             dgvSeqTable.RowHeadersVisible = false;
-            dgvSeqTable.AllowUserToDeleteRows = true;
+            dgvSeqTable.AllowUserToDeleteRows = false;
             dgvSeqTable.AllowUserToOrderColumns = false;           
             dgvSeqTable.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                  

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ALSG_DEF;
 using ALSG_IF;
@@ -77,6 +78,10 @@ namespace DravaTo.Tests
             SetRow(0, "1", "Tray I", "5");
             dgvSeqTable[1, 1].Value = "2";
             SetRow(2, "3", "WashStation", "2");
+            // The Delete key on a selected row leaves the table's fixed rows in place.
+            dgvSeqTable.Rows[1].Selected = true;
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvSeqTable, new object[] { new KeyEventArgs(Keys.Delete) });
+            Assert.Equal(clsPage.iSeqTableSize, dgvSeqTable.RowCount);
 
             clsPage.SaveSequenceTable();
             Assert.Equal(new[] { "1", "Tray I", "5" }, Row(dgvSeqTable, 0));
