@@ -49,7 +49,7 @@ namespace ALSG_IF
             double dVolume = 0d;
 
             //select HPLC or Manual parameters
-            if (Parameters.nSamplerMode == 1) // HPLC Mode
+            if (Parameters.nSamplerMode == (short)ALSG_DEF.SamplerModel.HPLC) // HPLC Mode
             {
                 dVolume = MethodParameters[iMethod].dSIAirGapVol_HPLC + MethodParameters[iMethod].dSISampleVol_HPLC;
 
@@ -74,7 +74,7 @@ namespace ALSG_IF
             double dVolume = 0d;
 
             //select HPLC or Manual parameters
-            if (Parameters.nSamplerMode == 1) // HPLC Mode
+            if (Parameters.nSamplerMode == (short)ALSG_DEF.SamplerModel.HPLC) // HPLC Mode
             {
                 dVolume = MethodParameters[iMethod].dSASampleVol_HPLC + MethodParameters[iMethod].dSASolvVol_HPLC + MethodParameters[iMethod].dSAAirGapVolPost_HPLC + MethodParameters[iMethod].dSAAirGapVolPre_HPLC;
             }
@@ -448,7 +448,7 @@ namespace ALSG_IF
                     // Error code 3 is the one failure that leaves the interface marked connected
                     // with no device. CheckConnection then only polls the device instead of
                     // opening the port again. Every other error clears both flags.
-                    if (GetError() == 3)
+                    if (GetError() == (ushort)ALSG_DEF.AlsgErrors.ERROR_NO_DEVICE_CONNECTED)
                     {
                         bInterfaceConnected = true;
                         bDeviceConnected = false;
@@ -751,27 +751,27 @@ namespace ALSG_IF
             // SysControl sub-function 0 moves an axis. Booleans are passed as 1 or 0, and a result
             // of 0 is read as failure. Parameter positions differ per sub-function, and unused
             // slots are 0.
-            return GetBoolean(clsAlsgApi.SysControl(0, (short)nAxis, dMM, GetDouble(bAfterRef), 0, 0, 0, 0, 0));
+            return GetBoolean(clsAlsgApi.SysControl((short)ALSG_DEF.SysCtrlCmd.MoveAxisPos, (short)nAxis, dMM, GetDouble(bAfterRef), 0, 0, 0, 0, 0));
         }
 
         public bool MovePlunger_mm(short nStrom, double dulSec, ALSG_DEF.Axis nAxis, double dMM)
         {
             // Sub-function 1 takes the axis in the fourth slot, after nStrom and dulSec, not in
             // the second slot as the move command does.
-            return GetBoolean(clsAlsgApi.SysControl(1, nStrom, (double)dulSec, (short)nAxis, dMM, 0, 0, 0, 0));
+            return GetBoolean(clsAlsgApi.SysControl((short)ALSG_DEF.SysCtrlCmd.MovePlunger, nStrom, (double)dulSec, (short)nAxis, dMM, 0, 0, 0, 0));
         }
 
         public bool SetMotorCur(bool bXAxis, bool bYAxis, bool bZAxis, bool bUAxis)
         {
             // Sub-function 2 takes one 1/0 flag per axis, in the order X, Y, Z, U.
-            return GetBoolean(clsAlsgApi.SysControl(2, GetDouble(bXAxis), GetDouble(bYAxis), GetDouble(bZAxis), GetDouble(bUAxis), 0, 0, 0, 0));
+            return GetBoolean(clsAlsgApi.SysControl((short)ALSG_DEF.SysCtrlCmd.SetMotorCurrent, GetDouble(bXAxis), GetDouble(bYAxis), GetDouble(bZAxis), GetDouble(bUAxis), 0, 0, 0, 0));
         }
 
         public double GetPos_mm(ALSG_DEF.Axis nAxis, bool bAfterRef)
         {
             // Sub-function 3 returns the position itself, so the raw double is passed back without
             // GetBoolean.
-            return clsAlsgApi.SysControl(3, (short)nAxis, GetDouble(bAfterRef), 0, 0, 0, 0, 0, 0);
+            return clsAlsgApi.SysControl((short)ALSG_DEF.SysCtrlCmd.GetAxisPos, (short)nAxis, GetDouble(bAfterRef), 0, 0, 0, 0, 0, 0);
 
         }
 

@@ -1,5 +1,6 @@
 using Ini;
 using System.Globalization;
+using ALSG_DEF;
 
 namespace ALSG_IF
 {
@@ -130,17 +131,17 @@ namespace ALSG_IF
             Parameters.dSolventAdjZ = 0.0;
             Parameters.dWasteAdjZ = 0.0;
             Parameters.dISTDAdjZ = 0.0;
-            Parameters.nSamplerMode = 0; 
+            Parameters.nSamplerMode = (short)SamplerModel.GC; 
             Parameters.nMaxInjPoints= 1; 
-            Parameters.nStartSignal = 1; 
-            Parameters.nReadyContact = 0; 
-            Parameters.nWaitPos = 0; 
+            Parameters.nStartSignal = (short)StartSignal.Remote; 
+            Parameters.nReadyContact = (short)GCReadyContact.NormallyOpen; 
+            Parameters.nWaitPos = (short)WaitPos.Left; 
             // Only the first tray slot gets a non-zero tray type by default. The second slot is
             // set to 0.
-            Parameters.nTrayType[0] = 1;
-            Parameters.nTrayType[1] = 0;
-            Parameters.nWashStation = 0; 
-            Parameters.nSyrVolume = 2; 
+            Parameters.nTrayType[0] = (short)TrayType.Type1;
+            Parameters.nTrayType[1] = (short)TrayType.Type0;
+            Parameters.nWashStation = (short)WashStationType.WS_TYP_SW; 
+            Parameters.nSyrVolume = (short)SyringeVolume.SYR_VOL_10_UL; 
             Parameters.dPlungerNullPos = 0.0; 
             // The syringe moves at the same speed up and down by default.
             Parameters.nSyrSpeedUp = 130; 

@@ -251,7 +251,7 @@ namespace ALSG_IF
         public void InitializeMethodParams()
         {
             DefMethodParameter.nInjMode = 0;
-            DefMethodParameter.nInjTech = 0;
+            DefMethodParameter.nInjTech = (short)nINJ_Technique.SimpleInjection;
             DefMethodParameter.nInjPoint = 0;
             DefMethodParameter.dSISampleVol = 0.1;
             DefMethodParameter.nSIPumps = 0;
@@ -440,7 +440,7 @@ namespace ALSG_IF
 
             // Mode 1 is HPLC and uses the _HPLC copies of the simple and sandwich values; any
             // other mode uses the GC fields.
-            if (Parameters.nSamplerMode == 1) //HPLC
+            if (Parameters.nSamplerMode == (short)SamplerModel.HPLC) //HPLC
             {
                 // HPLC offers only simple and sandwich injection. For an ISTD or any other
                 // technique no injection command is sent here, and the wash, speed and delay

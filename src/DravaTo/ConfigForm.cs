@@ -588,7 +588,7 @@ namespace DravaTo
 			switch ((ALSG_DEF.StartSignal)this.clsAlsg.Parameters.nStartSignal)
 			{
 			case ALSG_DEF.StartSignal.Ready:
-				if (this.clsAlsg.Parameters.nSamplerMode == 1)
+				if (this.clsAlsg.Parameters.nSamplerMode == (short)ALSG_DEF.SamplerModel.HPLC)
 				{
 					this.txtStartSignal.Text = "HPLC-Ready";
 				}

@@ -436,7 +436,7 @@ namespace DravaTo
                     short iTray = 0;
                     if (sSeqTable[iSeqNo].iTray == 2)
                     {
-                        iTray = -100;
+                        iTray = (short)MiscValues.WashStationTrayValue;
                     }
                     else
                     {
@@ -482,10 +482,10 @@ namespace DravaTo
 					int iError = clsPelvotec.GetError();
 					switch (iError)
 					{
-						case 0:
-						case 57:
-                        case 80:
-                        case 90:
+						case (int)AlsgErrors.ERROR_NO:
+						case (int)AlsgErrors.ERROR_VIAL_RANGE:
+                        case (int)AlsgErrors.ERROR_VIAL_MISSING:
+                        case (int)AlsgErrors.THROW_ABORT:
                             break;
 						default:
 							// On a failed run, return happens without clearing the box, so the
