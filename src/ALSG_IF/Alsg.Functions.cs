@@ -94,10 +94,7 @@ namespace ALSG_IF
 
             // There are no separate HPLC fields for ISTD, so the sum of all five segments is used
             // whatever nSamplerMode is set.
-            double dVolume = 0;
-            dVolume = MethodParameters[iMethod].dISAirGapVol + MethodParameters[iMethod].dISAirGapVolPost + MethodParameters[iMethod].dISAirGapVolPre + MethodParameters[iMethod].dISSampleVol + MethodParameters[iMethod].dISTDVol;
-
-            return dVolume;
+            return MethodParameters[iMethod].dISAirGapVol + MethodParameters[iMethod].dISAirGapVolPost + MethodParameters[iMethod].dISAirGapVolPre + MethodParameters[iMethod].dISSampleVol + MethodParameters[iMethod].dISTDVol;
 
         }
 
@@ -423,8 +420,6 @@ namespace ALSG_IF
         /// </summary>
         public bool Connect(byte nComPortIndex)
         {
-            short nAlsgComPort = 0;
-
             // A result of 0 from the library is treated as failure. Any other result counts as
             // success and marks both the interface and the device connected. On this path
             // Parameters.nComPortIndex keeps the index that was passed in.
@@ -433,7 +428,7 @@ namespace ALSG_IF
                 // After a failed attempt the library is asked again with index 0. A non-zero
                 // result is taken as the port number and written back to Parameters.nComPortIndex,
                 // so later calls to CheckConnection reconnect on that port.
-                nAlsgComPort = clsAlsgApi.Connect(0);
+                short nAlsgComPort = clsAlsgApi.Connect(0);
 
                 if (nAlsgComPort != 0)
                 {
@@ -758,7 +753,7 @@ namespace ALSG_IF
         {
             // Sub-function 1 takes the axis in the fourth slot, after nStrom and dulSec, not in
             // the second slot as the move command does.
-            return GetBoolean(clsAlsgApi.SysControl((short)ALSG_DEF.SysCtrlCmd.MovePlunger, nStrom, (double)dulSec, (short)nAxis, dMM, 0, 0, 0, 0));
+            return GetBoolean(clsAlsgApi.SysControl((short)ALSG_DEF.SysCtrlCmd.MovePlunger, nStrom, dulSec, (short)nAxis, dMM, 0, 0, 0, 0));
         }
 
         public bool SetMotorCur(bool bXAxis, bool bYAxis, bool bZAxis, bool bUAxis)

@@ -1,8 +1,4 @@
-using System.Windows.Forms; // für MessageBox
-using System.IO.Ports;
-
 using System.Globalization;
-using System.Net.Sockets;
 
 
 namespace ALSG_IF

@@ -39,8 +39,6 @@ namespace ALSG_IF
 
         public Alsg()
         {
-            int iCnt = 0;
-
             // The per-point and per-tray arrays must exist before the parameter file is read or
             // the install commands run, because both index them directly: four injection points
             // and two trays.
@@ -101,7 +99,7 @@ namespace ALSG_IF
             // set method default parameters
             InitializeMethodParams();
 
-            for (iCnt = 0; iCnt < 10; iCnt++)
+            for (int iCnt = 0; iCnt < 10; iCnt++)
             {
                 // initialize method parameters
                 InitializeMethodParams(iCnt);
@@ -219,27 +217,27 @@ namespace ALSG_IF
         /// </summary>
         public void DefaultWashStaionParams(int iMethod, WashStationType nWashStation)
         {
-            switch ((int)nWashStation)
+            switch (nWashStation)
             {
-                case (int)WashStationType.WS_TYP_SW: // SW
+                case WashStationType.WS_TYP_SW: // SW
                     MethodParameters[iMethod].nPreSolv2 = 0;
                     MethodParameters[iMethod].nPreSolv3 = 0;
                     MethodParameters[iMethod].nPostSolv2 = 0;
                     MethodParameters[iMethod].nPostSolv3 = 0;
                     break;
-                case (int)WashStationType.WS_TYP_SWSWI: // SWSWI
+                case WashStationType.WS_TYP_SWSWI: // SWSWI
                     MethodParameters[iMethod].nPreSolv3 = 0;
                     MethodParameters[iMethod].nPostSolv3 = 0;
                     break;
-                case (int)WashStationType.WS_TYP_SSW: // SSW
+                case WashStationType.WS_TYP_SSW: // SSW
                     MethodParameters[iMethod].nPreSolv3 = 0;
                     MethodParameters[iMethod].nPostSolv3 = 0;
                     break;
-                case (int)WashStationType.WS_TYP_SSW_F: // SSW-F
+                case WashStationType.WS_TYP_SSW_F: // SSW-F
                     MethodParameters[iMethod].nPreSolv3 = 0;
                     MethodParameters[iMethod].nPostSolv3 = 0;
                     break;
-                case (int)WashStationType.WS_TYP_SSSWI: // SSWSWI
+                case WashStationType.WS_TYP_SSSWI: // SSWSWI
                     break;
             }
         }

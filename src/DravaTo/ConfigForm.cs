@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ALSG_IF;
 
@@ -552,12 +551,9 @@ namespace DravaTo
 
 		private void ConfigForm_Load(object sender, EventArgs e)
 		{
-			int num = 0;
-			num = 1;
-			while (num < 100)
+			for (int num = 1; num < 100; num++)
 			{
 				this.cmbPort.Items.Add("COM" + num.ToString() + ":");
-				num++;
 			}
 			this.cmbPort.SelectedIndex = this.clsAlsg.Parameters.nComPortIndex - 1;
 			this.UpdateForm();
@@ -578,9 +574,7 @@ namespace DravaTo
 
 		public void UpdateNoOfInjPoints()
 		{
-			int num = 0;
-			num = this.clsAlsg.Parameters.nMaxInjPoints;
-			this.txtNoOfInjPoints.Text = num.ToString();
+			this.txtNoOfInjPoints.Text = this.clsAlsg.Parameters.nMaxInjPoints.ToString();
 		}
 
 		public void UpdateStartSignal()

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ALSG_IF;
@@ -175,7 +174,6 @@ namespace DravaTo
             dgvSeqTable.Columns[1].SortMode = DataGridViewColumnSortMode.NotSortable;
             dgvSeqTable.Columns[1].Name = "Method";
             dgvSeqTable.Columns[1].ValueType = typeof(string);
-            dgvSeqTable.Columns[1].SortMode = DataGridViewColumnSortMode.NotSortable;
 
             dgvSeqTable.Columns[2].Name = "Tray";
             dgvSeqTable.Columns[2].ValueType = typeof(string);
@@ -331,7 +329,7 @@ namespace DravaTo
                     cmboTray.Value = cmboTray.Items[sSeqTable[i].iTray + 1].ToString();
 
                 if (cmboVial.Items.Count > 1)
-                    cmboVial.Value = cmboVial.Items[sSeqTable[i].iVial].ToString(); ;
+                    cmboVial.Value = cmboVial.Items[sSeqTable[i].iVial].ToString();
             }
         }
 
@@ -452,7 +450,7 @@ namespace DravaTo
 
                     clsPelvotec.Parameters.nStatus_PlungerStrokes += (short)clsPelvotec.GetPlungerStrokes();
                     // Injection counts are kept per injection point of the method that ran.
-                    clsPelvotec.Parameters.nStatus_InjNo[(int)clsPelvotec.MethodParameters[sSeqTable[iSeqNo].iMethod].nInjPoint] += (short)clsPelvotec.GetInjections();
+                    clsPelvotec.Parameters.nStatus_InjNo[clsPelvotec.MethodParameters[sSeqTable[iSeqNo].iMethod].nInjPoint] += (short)clsPelvotec.GetInjections();
                     return true;
                 }
             }
