@@ -159,7 +159,7 @@ namespace ALSG_IF
                 //ask to set default method parameter
                 if (MessageBox.Show("Wash Station Washes are out of range. Do you want to set to default values?", "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
-                    DefaultWashStaionParams(iMethod, nWashStation);
+                    DefaultWashStationParams(iMethod, nWashStation);
                 }
                 else
                 {
@@ -316,35 +316,35 @@ namespace ALSG_IF
         /// </summary>
         private void GetMaxSpeeds(ALSG_DEF.SyringeVolume nSyrVolume)
         {
-            // Results go into the dMaxSpeed1..3 fields rather than a return value. Field 1 holds
-            // the solvent filling limit, 2 the sample filling limit and 3 the injection limit. A
-            // syringe value not listed leaves the fields as the previous call set them.
+            // Results go into the dMaxFillSolvSpeed, dMaxFillSampleSpeed and dMaxInjectionSpeed
+            // fields rather than a return value. A syringe value not listed leaves the fields as
+            // the previous call set them.
             switch (nSyrVolume)
             {
                 case ALSG_DEF.SyringeVolume.SYR_VOL_2_UL:
-                    dMaxSpeed1 = MinMaxConstants.nMaxFillingSolventSpeed_2ul;
-                    dMaxSpeed2 = MinMaxConstants.nMaxFillingSampleSpeed_2ul;
-                    dMaxSpeed3 = MinMaxConstants.nMaxInjectionSpeed_2ul;
+                    dMaxFillSolvSpeed = MinMaxConstants.nMaxFillingSolventSpeed_2ul;
+                    dMaxFillSampleSpeed = MinMaxConstants.nMaxFillingSampleSpeed_2ul;
+                    dMaxInjectionSpeed = MinMaxConstants.nMaxInjectionSpeed_2ul;
                     break;
                 case ALSG_DEF.SyringeVolume.SYR_VOL_5_UL:
-                    dMaxSpeed1 = MinMaxConstants.nMaxFillingSolventSpeed_5ul;
-                    dMaxSpeed2 = MinMaxConstants.nMaxFillingSampleSpeed_5ul;
-                    dMaxSpeed3 = MinMaxConstants.nMaxInjectionSpeed_5ul;
+                    dMaxFillSolvSpeed = MinMaxConstants.nMaxFillingSolventSpeed_5ul;
+                    dMaxFillSampleSpeed = MinMaxConstants.nMaxFillingSampleSpeed_5ul;
+                    dMaxInjectionSpeed = MinMaxConstants.nMaxInjectionSpeed_5ul;
                     break;
                 case ALSG_DEF.SyringeVolume.SYR_VOL_10_UL:
-                    dMaxSpeed1 = MinMaxConstants.nMaxFillingSolventSpeed_10ul;
-                    dMaxSpeed2 = MinMaxConstants.nMaxFillingSampleSpeed_10ul;
-                    dMaxSpeed3 = MinMaxConstants.nMaxInjectionSpeed_10ul;
+                    dMaxFillSolvSpeed = MinMaxConstants.nMaxFillingSolventSpeed_10ul;
+                    dMaxFillSampleSpeed = MinMaxConstants.nMaxFillingSampleSpeed_10ul;
+                    dMaxInjectionSpeed = MinMaxConstants.nMaxInjectionSpeed_10ul;
                     break;
                 case ALSG_DEF.SyringeVolume.SYR_VOL_25_UL:
-                    dMaxSpeed1 = MinMaxConstants.nMaxFillingSolventSpeed_25ul;
-                    dMaxSpeed2 = MinMaxConstants.nMaxFillingSampleSpeed_25ul;
-                    dMaxSpeed3 = MinMaxConstants.nMaxInjectionSpeed_25ul;
+                    dMaxFillSolvSpeed = MinMaxConstants.nMaxFillingSolventSpeed_25ul;
+                    dMaxFillSampleSpeed = MinMaxConstants.nMaxFillingSampleSpeed_25ul;
+                    dMaxInjectionSpeed = MinMaxConstants.nMaxInjectionSpeed_25ul;
                     break;
                 case ALSG_DEF.SyringeVolume.SYR_VOL_100_UL:
-                    dMaxSpeed1 = MinMaxConstants.nMaxFillingSolventSpeed_100ul;
-                    dMaxSpeed2 = MinMaxConstants.nMaxFillingSampleSpeed_100ul;
-                    dMaxSpeed3 = MinMaxConstants.nMaxInjectionSpeed_100ul;
+                    dMaxFillSolvSpeed = MinMaxConstants.nMaxFillingSolventSpeed_100ul;
+                    dMaxFillSampleSpeed = MinMaxConstants.nMaxFillingSampleSpeed_100ul;
+                    dMaxInjectionSpeed = MinMaxConstants.nMaxInjectionSpeed_100ul;
                     break;
             }
         }
@@ -359,17 +359,17 @@ namespace ALSG_IF
             // and injection speeds are compared.
             GetMaxSpeeds(nSyrVolume);
 
-            if (dMaxSpeed1 < MethodParameters[iMethod].dFillSolvSpeed)
+            if (dMaxFillSolvSpeed < MethodParameters[iMethod].dFillSolvSpeed)
             {
                 return false;
             }
 
-            if (dMaxSpeed2 < MethodParameters[iMethod].dFillSampleSpeed)
+            if (dMaxFillSampleSpeed < MethodParameters[iMethod].dFillSampleSpeed)
             {
                 return false;
             }
 
-            if (dMaxSpeed3 < MethodParameters[iMethod].dInjectionSpeed)
+            if (dMaxInjectionSpeed < MethodParameters[iMethod].dInjectionSpeed)
             {
                 return false;
             }

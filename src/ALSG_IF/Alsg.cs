@@ -28,9 +28,9 @@ namespace ALSG_IF
         public Alsg_Def MinMaxConstants;
         private MethodParams DefMethodParameter;
         public int iMethod;
-        private double dMaxSpeed1;
-        private double dMaxSpeed2;
-        private double dMaxSpeed3;
+        private double dMaxFillSolvSpeed;
+        private double dMaxFillSampleSpeed;
+        private double dMaxInjectionSpeed;
         public bool bInterfaceConnected, bDeviceConnected;
 
         #endregion
@@ -215,7 +215,7 @@ namespace ALSG_IF
         /// everything, and an unlisted type changes nothing. Solvent 1 and sample washes are never
         /// cleared.
         /// </summary>
-        public void DefaultWashStaionParams(int iMethod, WashStationType nWashStation)
+        public void DefaultWashStationParams(int iMethod, WashStationType nWashStation)
         {
             switch (nWashStation)
             {
