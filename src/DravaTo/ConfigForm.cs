@@ -20,11 +20,11 @@ namespace DravaTo
 
 		public ConfigWaitPosForm clsWaitPosFrm;
 
-		public ConfigTraySelForm clstTraySelFrm;
+		public ConfigTraySelForm clsTraySelFrm;
 
 		public ConfigWashStatTypForm clsWashStatFrm;
 
-		public SetSyringeSpeed clSyrSpeedFrm;
+		public SetSyringeSpeed clsSyrSpeedFrm;
 
 		public SryVolInstall clsSyrVolume;
 
@@ -62,11 +62,11 @@ namespace DravaTo
 
 		private TextBox txtWashStationType;
 
-		private TextBox txtXSpeed;
+		private TextBox txtSyrSpeedUp;
 
 		private Label label22;
 
-		private TextBox txtYSpeed;
+		private TextBox txtSyrSpeedDown;
 
 		private Label label2;
 
@@ -86,7 +86,7 @@ namespace DravaTo
 
 		private Button btnCycleBuzzer;
 
-		private TextBox StartCycleBuzzer;
+		private TextBox txtStartCycleBuzzer;
 
 		private ComboBox cmbPort;
 
@@ -116,9 +116,9 @@ namespace DravaTo
 			this.txtTray1Type = new TextBox();
 			this.txtTray2Type = new TextBox();
 			this.txtWashStationType = new TextBox();
-			this.txtXSpeed = new TextBox();
+			this.txtSyrSpeedUp = new TextBox();
 			this.label22 = new Label();
-			this.txtYSpeed = new TextBox();
+			this.txtSyrSpeedDown = new TextBox();
 			this.label2 = new Label();
 			this.label3 = new Label();
 			this.label4 = new Label();
@@ -128,7 +128,7 @@ namespace DravaTo
 			this.btnSyringeVolume = new Button();
 			this.txtSyringeVolume = new TextBox();
 			this.btnCycleBuzzer = new Button();
-			this.StartCycleBuzzer = new TextBox();
+			this.txtStartCycleBuzzer = new TextBox();
 			this.cmbPort = new ComboBox();
 			base.SuspendLayout();
 			this.label1.BackColor = Color.White;
@@ -251,7 +251,7 @@ namespace DravaTo
 			this.btnSyringeSpeed.Text = "Syringe Speed (mm/s):";
 			this.btnSyringeSpeed.TextAlign = ContentAlignment.MiddleLeft;
 			this.btnSyringeSpeed.UseVisualStyleBackColor = false;
-			this.btnSyringeSpeed.Click += new EventHandler(this.btnMotorSpeed_Click);
+			this.btnSyringeSpeed.Click += new EventHandler(this.btnSyringeSpeed_Click);
 			this.txtNoOfInjPoints.BackColor = SystemColors.Info;
 			this.txtNoOfInjPoints.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.txtNoOfInjPoints.Location = new Point(232, 132);
@@ -322,16 +322,16 @@ namespace DravaTo
 			this.txtWashStationType.TabStop = false;
 			this.txtWashStationType.Text = "GC-II";
 			this.txtWashStationType.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.txtXSpeed.BackColor = Color.FromArgb(236, 255, 196);
-			this.txtXSpeed.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.txtXSpeed.Location = new Point(232, 537);
-			this.txtXSpeed.Name = "txtXSpeed";
-			this.txtXSpeed.ReadOnly = true;
-			this.txtXSpeed.Size = new Size(62, 24);
-			this.txtXSpeed.TabIndex = 93;
-			this.txtXSpeed.TabStop = false;
-			this.txtXSpeed.Text = "150";
-			this.txtXSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.txtSyrSpeedUp.BackColor = Color.FromArgb(236, 255, 196);
+			this.txtSyrSpeedUp.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.txtSyrSpeedUp.Location = new Point(232, 537);
+			this.txtSyrSpeedUp.Name = "txtSyrSpeedUp";
+			this.txtSyrSpeedUp.ReadOnly = true;
+			this.txtSyrSpeedUp.Size = new Size(62, 24);
+			this.txtSyrSpeedUp.TabIndex = 93;
+			this.txtSyrSpeedUp.TabStop = false;
+			this.txtSyrSpeedUp.Text = "150";
+			this.txtSyrSpeedUp.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.label22.AutoSize = true;
 			this.label22.BackColor = SystemColors.ButtonFace;
 			this.label22.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -340,16 +340,16 @@ namespace DravaTo
 			this.label22.Size = new Size(21, 15);
 			this.label22.TabIndex = 94;
 			this.label22.Text = "up";
-			this.txtYSpeed.BackColor = Color.FromArgb(236, 255, 196);
-			this.txtYSpeed.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.txtYSpeed.Location = new Point(319, 537);
-			this.txtYSpeed.Name = "txtYSpeed";
-			this.txtYSpeed.ReadOnly = true;
-			this.txtYSpeed.Size = new Size(62, 24);
-			this.txtYSpeed.TabIndex = 95;
-			this.txtYSpeed.TabStop = false;
-			this.txtYSpeed.Text = "120";
-			this.txtYSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.txtSyrSpeedDown.BackColor = Color.FromArgb(236, 255, 196);
+			this.txtSyrSpeedDown.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.txtSyrSpeedDown.Location = new Point(319, 537);
+			this.txtSyrSpeedDown.Name = "txtSyrSpeedDown";
+			this.txtSyrSpeedDown.ReadOnly = true;
+			this.txtSyrSpeedDown.Size = new Size(62, 24);
+			this.txtSyrSpeedDown.TabIndex = 95;
+			this.txtSyrSpeedDown.TabStop = false;
+			this.txtSyrSpeedDown.Text = "120";
+			this.txtSyrSpeedDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.label2.AutoSize = true;
 			this.label2.BackColor = SystemColors.ButtonFace;
 			this.label2.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -456,16 +456,16 @@ namespace DravaTo
 			this.btnCycleBuzzer.TextAlign = ContentAlignment.MiddleLeft;
 			this.btnCycleBuzzer.UseVisualStyleBackColor = false;
 			this.btnCycleBuzzer.Click += new EventHandler(this.btnCycleBuzzer_Click);
-			this.StartCycleBuzzer.BackColor = SystemColors.Info;
-			this.StartCycleBuzzer.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.StartCycleBuzzer.Location = new Point(232, 586);
-			this.StartCycleBuzzer.Name = "StartCycleBuzzer";
-			this.StartCycleBuzzer.ReadOnly = true;
-			this.StartCycleBuzzer.Size = new Size(62, 24);
-			this.StartCycleBuzzer.TabIndex = 105;
-			this.StartCycleBuzzer.TabStop = false;
-			this.StartCycleBuzzer.Text = "OFF";
-			this.StartCycleBuzzer.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.txtStartCycleBuzzer.BackColor = SystemColors.Info;
+			this.txtStartCycleBuzzer.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.txtStartCycleBuzzer.Location = new Point(232, 586);
+			this.txtStartCycleBuzzer.Name = "txtStartCycleBuzzer";
+			this.txtStartCycleBuzzer.ReadOnly = true;
+			this.txtStartCycleBuzzer.Size = new Size(62, 24);
+			this.txtStartCycleBuzzer.TabIndex = 105;
+			this.txtStartCycleBuzzer.TabStop = false;
+			this.txtStartCycleBuzzer.Text = "OFF";
+			this.txtStartCycleBuzzer.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.cmbPort.BackColor = Color.White;
 			this.cmbPort.Font = new Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.cmbPort.FormattingEnabled = true;
@@ -483,7 +483,7 @@ namespace DravaTo
 			base.ControlBox = false;
 			base.Controls.Add(this.cmbPort);
 			base.Controls.Add(this.btnCycleBuzzer);
-			base.Controls.Add(this.StartCycleBuzzer);
+			base.Controls.Add(this.txtStartCycleBuzzer);
 			base.Controls.Add(this.txtSyringeVolume);
 			base.Controls.Add(this.btnSyringeVolume);
 			base.Controls.Add(this.btnPort);
@@ -492,9 +492,9 @@ namespace DravaTo
 			base.Controls.Add(this.label4);
 			base.Controls.Add(this.label3);
 			base.Controls.Add(this.label2);
-			base.Controls.Add(this.txtYSpeed);
+			base.Controls.Add(this.txtSyrSpeedDown);
 			base.Controls.Add(this.label22);
-			base.Controls.Add(this.txtXSpeed);
+			base.Controls.Add(this.txtSyrSpeedUp);
 			base.Controls.Add(this.txtWashStationType);
 			base.Controls.Add(this.txtTray2Type);
 			base.Controls.Add(this.txtTray1Type);
@@ -536,14 +536,14 @@ namespace DravaTo
 			this.clsReadyContFrm.Hide();
 			this.clsWaitPosFrm = new ConfigWaitPosForm(this.clsAlsg);
 			this.clsWaitPosFrm.Hide();
-			this.clstTraySelFrm = new ConfigTraySelForm(this.clsAlsg);
-			this.clstTraySelFrm.Hide();
+			this.clsTraySelFrm = new ConfigTraySelForm(this.clsAlsg);
+			this.clsTraySelFrm.Hide();
 			this.clsWashStatFrm = new ConfigWashStatTypForm(this.clsAlsg);
 			this.clsWashStatFrm.Hide();
 			this.clsSyrVolume = new SryVolInstall(this.clsAlsg);
 			this.clsSyrVolume.Hide();
-			this.clSyrSpeedFrm = new SetSyringeSpeed(this.clsAlsg);
-			this.clSyrSpeedFrm.Hide();
+			this.clsSyrSpeedFrm = new SetSyringeSpeed(this.clsAlsg);
+			this.clsSyrSpeedFrm.Hide();
 			this.clsSCB = new StartCycleBuzzer(this.clsAlsg);
 			this.clsSCB.Hide();
 			this.InitializeComponent();
@@ -551,9 +551,9 @@ namespace DravaTo
 
 		private void ConfigForm_Load(object sender, EventArgs e)
 		{
-			for (int num = 1; num < 100; num++)
+			for (int nPort = 1; nPort < 100; nPort++)
 			{
-				this.cmbPort.Items.Add("COM" + num.ToString() + ":");
+				this.cmbPort.Items.Add("COM" + nPort.ToString() + ":");
 			}
 			this.cmbPort.SelectedIndex = this.clsAlsg.Parameters.nComPortIndex - 1;
 			this.UpdateForm();
@@ -724,18 +724,18 @@ namespace DravaTo
 
 		public void UpdateSyringeSpeed()
 		{
-			this.txtXSpeed.Text = this.clsAlsg.Parameters.nSyrSpeedUp.ToString();
-			this.txtYSpeed.Text = this.clsAlsg.Parameters.nSyrSpeedDown.ToString();
+			this.txtSyrSpeedUp.Text = this.clsAlsg.Parameters.nSyrSpeedUp.ToString();
+			this.txtSyrSpeedDown.Text = this.clsAlsg.Parameters.nSyrSpeedDown.ToString();
 		}
 
 		private void UpdateBuzzer()
 		{
 			if (this.clsAlsg.Parameters.nCycleStartBuzzer == 1)
 			{
-				this.StartCycleBuzzer.Text = "ON";
+				this.txtStartCycleBuzzer.Text = "ON";
 				return;
 			}
-			this.StartCycleBuzzer.Text = "OFF";
+			this.txtStartCycleBuzzer.Text = "OFF";
 		}
 
 		public void UpdateForm()
@@ -784,7 +784,7 @@ namespace DravaTo
 
 		private void btnTraySelect_Click(object sender, EventArgs e)
 		{
-			this.clstTraySelFrm.ShowDialog();
+			this.clsTraySelFrm.ShowDialog();
 			this.UpdateTraySelection();
 		}
 
@@ -794,9 +794,9 @@ namespace DravaTo
 			this.UpdateWashStationType();
 		}
 
-		private void btnMotorSpeed_Click(object sender, EventArgs e)
+		private void btnSyringeSpeed_Click(object sender, EventArgs e)
 		{
-			this.clSyrSpeedFrm.ShowDialog();
+			this.clsSyrSpeedFrm.ShowDialog();
 			this.UpdateSyringeSpeed();
 		}
 
@@ -814,11 +814,11 @@ namespace DravaTo
 
 		private void cmbPort_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int num = this.cmbPort.SelectedIndex + 1;
-			if (num != this.clsAlsg.Parameters.nComPortIndex)
+			int nPort = this.cmbPort.SelectedIndex + 1;
+			if (nPort != this.clsAlsg.Parameters.nComPortIndex)
 			{
 				this.clsAlsg.DisConnect();
-				if (!this.clsAlsg.Connect((byte)num))
+				if (!this.clsAlsg.Connect((byte)nPort))
 				{
 					if (this.clsAlsg.GetError() != 0)
 					{
@@ -832,7 +832,7 @@ namespace DravaTo
 				}
 				else
 				{
-					this.clsAlsg.Parameters.nComPortIndex = num;
+					this.clsAlsg.Parameters.nComPortIndex = nPort;
 				}
 				this.ParentForm.Refresh();
 			}

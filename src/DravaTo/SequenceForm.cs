@@ -77,19 +77,19 @@ namespace DravaTo
             string buffer = SeqIni.IniReadValue("Sequence", "Size", iNumberOfRuns.ToString(CultureInfo.InvariantCulture));
             iNumberOfRuns = Convert.ToInt32(buffer);
 
-            string section;
+            string key;
             for (int i = 0; i < iNumberOfRuns; i++)
             {
-                section = "Method[" + i.ToString() + "]";
-                buffer = SeqIni.IniReadValue("Sequence", section, sSeqTable[i].iMethod.ToString(CultureInfo.InvariantCulture));
+                key = "Method[" + i.ToString() + "]";
+                buffer = SeqIni.IniReadValue("Sequence", key, sSeqTable[i].iMethod.ToString(CultureInfo.InvariantCulture));
                 sSeqTable[i].iMethod = Convert.ToInt32(buffer);
 
-                section = "Tray[" + i.ToString() + "]";
-                buffer = SeqIni.IniReadValue("Sequence", section, sSeqTable[i].iTray.ToString(CultureInfo.InvariantCulture));
+                key = "Tray[" + i.ToString() + "]";
+                buffer = SeqIni.IniReadValue("Sequence", key, sSeqTable[i].iTray.ToString(CultureInfo.InvariantCulture));
                 sSeqTable[i].iTray = Convert.ToInt32(buffer);
 
-                section = "Vial[" + i.ToString() + "]";
-                buffer = SeqIni.IniReadValue("Sequence", section, sSeqTable[i].iVial.ToString(CultureInfo.InvariantCulture));
+                key = "Vial[" + i.ToString() + "]";
+                buffer = SeqIni.IniReadValue("Sequence", key, sSeqTable[i].iVial.ToString(CultureInfo.InvariantCulture));
                 sSeqTable[i].iVial = Convert.ToInt32(buffer);
             }
         }
@@ -100,17 +100,17 @@ namespace DravaTo
             // save remain in the file, but ReadSequenceTd never reads past Size.
             SeqIni.IniWriteValue("Sequence", "Size", iNumberOfRuns.ToString(CultureInfo.InvariantCulture));
 
-            string section;
+            string key;
             for (int i = 0; i < iNumberOfRuns; i++)
             {
-                section = "Method[" + i.ToString() + "]";
-                SeqIni.IniWriteValue("Sequence", section, sSeqTable[i].iMethod.ToString(CultureInfo.InvariantCulture));
+                key = "Method[" + i.ToString() + "]";
+                SeqIni.IniWriteValue("Sequence", key, sSeqTable[i].iMethod.ToString(CultureInfo.InvariantCulture));
 
-                section = "Tray[" + i.ToString() + "]";
-                SeqIni.IniWriteValue("Sequence", section, sSeqTable[i].iTray.ToString(CultureInfo.InvariantCulture));
+                key = "Tray[" + i.ToString() + "]";
+                SeqIni.IniWriteValue("Sequence", key, sSeqTable[i].iTray.ToString(CultureInfo.InvariantCulture));
 
-                section = "Vial[" + i.ToString() + "]";
-                SeqIni.IniWriteValue("Sequence", section, sSeqTable[i].iVial.ToString(CultureInfo.InvariantCulture));
+                key = "Vial[" + i.ToString() + "]";
+                SeqIni.IniWriteValue("Sequence", key, sSeqTable[i].iVial.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -205,14 +205,14 @@ namespace DravaTo
 
             if (e.ColumnIndex == 2) // Tray Dropdown
             {                
-                DataGridViewComboBoxCell cmboVial;
-                cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[e.ColumnIndex, e.RowIndex];
-                if (cmboVial.Value.ToString().CompareTo(" ") != 0)
+                DataGridViewComboBoxCell cmboTray;
+                cmboTray = (DataGridViewComboBoxCell)dgvSeqTable[e.ColumnIndex, e.RowIndex];
+                if (cmboTray.Value.ToString().CompareTo(" ") != 0)
                 {
                     // A blank value is excluded by the check above, so iTray here is 0, 1 or 2.
-                    int iTray = cmboVial.Items.IndexOf(cmboVial.Value) - 1; // Will return -1 if no row is selected
+                    int iTray = cmboTray.Items.IndexOf(cmboTray.Value) - 1; // Will return -1 if no row is selected
                     UpdateVialColumn(e.RowIndex, iTray);
-                    cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, e.RowIndex];
+                    DataGridViewComboBoxCell cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, e.RowIndex];
                     // A new tray has a different vial list, so the vial falls back to the blank
                     // entry.
                     cmboVial.Value = cmboVial.Items[0].ToString();
@@ -241,17 +241,17 @@ namespace DravaTo
             cmboTray.Items.Add("WashStation");
             cmboTray.Value = cmboTray.Items[0].ToString();
 
-            cmboTray = (DataGridViewComboBoxCell)dgvSeqTable[1, iRowIndex];
-            cmboTray.Items.Add(" ");
+            DataGridViewComboBoxCell cmboMethod = (DataGridViewComboBoxCell)dgvSeqTable[1, iRowIndex];
+            cmboMethod.Items.Add(" ");
             for (int iIndex = 1; iIndex <= 10; iIndex++)
             {
-                cmboTray.Items.Add(iIndex.ToString());
+                cmboMethod.Items.Add(iIndex.ToString());
             }
-            cmboTray.Value = cmboTray.Items[0].ToString();
+            cmboMethod.Value = cmboMethod.Items[0].ToString();
 
-            cmboTray = (DataGridViewComboBoxCell)dgvSeqTable[3, iRowIndex];            
+            DataGridViewComboBoxCell cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, iRowIndex];            
             UpdateVialColumn(iRowIndex, 0);
-            cmboTray.Value = cmboTray.Items[0].ToString();           
+            cmboVial.Value = cmboVial.Items[0].ToString();           
         }
 
         private void dgvSeqTable_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
@@ -264,7 +264,7 @@ namespace DravaTo
 
         private void UpdateVialColumn(int iRowIndex, int iTray)
         {
-            int iIndex = 0;
+            int iVials = 0;
             if (iTray != 2)
             {
                 // Vial count per tray type: Type1/Type1q have 105, Type2/Type2q 32, Type3 56, and
@@ -272,32 +272,32 @@ namespace DravaTo
                 switch (clsPelvotec.Parameters.nTrayType[iTray])
                 {
                     case (int)TrayType.Type0:
-                        iIndex = 0;
+                        iVials = 0;
                         break;
                     case (int)TrayType.Type1:
                     case (int)TrayType.Type1q:
-                        iIndex = 105;
+                        iVials = 105;
                         break;
                     case (int)TrayType.Type2:
                     case (int)TrayType.Type2q:
-                        iIndex = 32;
+                        iVials = 32;
                         break;
                     case (int)TrayType.Type3:
-                        iIndex = 56;
+                        iVials = 56;
                         break;
                 }
             }
             else
             {
                 // WashStation is selected
-                iIndex = 3;
+                iVials = 3;
             }
             DataGridViewComboBoxCell cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, iRowIndex];
             cmboVial.Items.Clear();
             cmboVial.Items.Add(" ");
-            for (int iRow = 1; iRow <= iIndex; iRow++)
+            for (int iVial = 1; iVial <= iVials; iVial++)
             {
-                cmboVial.Items.Add(iRow.ToString());
+                cmboVial.Items.Add(iVial.ToString());
             }
 
             // Only when the remembered vial is no longer listed is the selection moved to the last
@@ -308,7 +308,7 @@ namespace DravaTo
 
         private void UpdateSequenceTable()
         {
-            DataGridViewComboBoxCell cmboRuns;
+            DataGridViewComboBoxCell cmboMethod;
             DataGridViewComboBoxCell cmboTray;
             DataGridViewComboBoxCell cmboVial;
             for (int i = 0; i < iNumberOfRuns; i++)
@@ -317,13 +317,13 @@ namespace DravaTo
                 // below, see the stored vial while it rebuilds the vial list.
                 sSeqTempTable[i].iVial = sSeqTable[i].iVial;
 
-                cmboRuns = (DataGridViewComboBoxCell)dgvSeqTable[1, i];
+                cmboMethod = (DataGridViewComboBoxCell)dgvSeqTable[1, i];
                 cmboTray = (DataGridViewComboBoxCell)dgvSeqTable[2, i];
                 cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, i];
                 
                 // The +1 on method and tray undoes the -1 applied in GetSequenceTableData.
-                if (cmboRuns.Items.Count > 1)
-                    cmboRuns.Value = cmboRuns.Items[sSeqTable[i].iMethod + 1].ToString();
+                if (cmboMethod.Items.Count > 1)
+                    cmboMethod.Value = cmboMethod.Items[sSeqTable[i].iMethod + 1].ToString();
 
                 if (cmboTray.Items.Count > 1)
                     cmboTray.Value = cmboTray.Items[sSeqTable[i].iTray + 1].ToString();
@@ -335,14 +335,14 @@ namespace DravaTo
 
         private void ClearSequenceTable()
         {
-            DataGridViewComboBoxCell cmboRuns;
+            DataGridViewComboBoxCell cmboMethod;
             DataGridViewComboBoxCell cmboTray;
             DataGridViewComboBoxCell cmboVial;
 
             for (int i = 0; i < iSeqTableSize ; i++)
             {  
-                cmboRuns = (DataGridViewComboBoxCell)dgvSeqTable[1, i];
-                cmboRuns.Value = cmboRuns.Items[0].ToString();
+                cmboMethod = (DataGridViewComboBoxCell)dgvSeqTable[1, i];
+                cmboMethod.Value = cmboMethod.Items[0].ToString();
                 cmboTray = (DataGridViewComboBoxCell)dgvSeqTable[2, i];
                 cmboTray.Value = cmboTray.Items[0].ToString();
                 cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, i];
@@ -352,25 +352,25 @@ namespace DravaTo
         private void GetSequenceTableData()
         {
             iNumberOfRuns = 0;
-            DataGridViewComboBoxCell cmboRuns;
+            DataGridViewComboBoxCell cmboMethod;
             DataGridViewComboBoxCell cmboTray;
             DataGridViewComboBoxCell cmboVial;
 
             for (int i = 0; i < iSeqTableSize ; i++)
             {
-                cmboRuns = (DataGridViewComboBoxCell)dgvSeqTable[1, i];
+                cmboMethod = (DataGridViewComboBoxCell)dgvSeqTable[1, i];
                 cmboTray = (DataGridViewComboBoxCell)dgvSeqTable[2, i];
                 cmboVial = (DataGridViewComboBoxCell)dgvSeqTable[3, i];
 
                 // Only rows with method, tray and vial all set are kept, packed to the front of
                 // sSeqTable. If rows 1 and 3 are filled and row 2 is partly filled, iNumberOfRuns
                 // is 2 and row 3 becomes run 2.
-                if (cmboRuns.Value.ToString().CompareTo(" ") != 0 && cmboTray.Value.ToString().CompareTo(" ") != 0 && cmboVial.Value.ToString().CompareTo(" ") != 0)
+                if (cmboMethod.Value.ToString().CompareTo(" ") != 0 && cmboTray.Value.ToString().CompareTo(" ") != 0 && cmboVial.Value.ToString().CompareTo(" ") != 0)
                 {
                     // Method and tray are stored as item index minus one, because item 0 is the
                     // blank " " entry. Choosing method "1" stores 0, and choosing "Tray II" stores
                     // 1.
-                    sSeqTable[iNumberOfRuns].iMethod = cmboRuns.Items.IndexOf(cmboRuns.Value) - 1;
+                    sSeqTable[iNumberOfRuns].iMethod = cmboMethod.Items.IndexOf(cmboMethod.Value) - 1;
                     sSeqTable[iNumberOfRuns].iTray = cmboTray.Items.IndexOf(cmboTray.Value) - 1;
                     // Vial is stored as the raw item index with no minus one, so vial "1" stores
                     // 1. UpdateSequenceTable reads it back without adding one.

@@ -129,8 +129,8 @@ namespace DravaTo.Tests
                 Click(f, "btnOK");
             });
             Assert.NotNull(clsDialog);
-            Assert.Equal("100", PageText("txtXSpeed"));
-            Assert.Equal("180", PageText("txtYSpeed"));
+            Assert.Equal("100", PageText("txtSyrSpeedUp"));
+            Assert.Equal("180", PageText("txtSyrSpeedDown"));
             clsController.Close();
         }
 
