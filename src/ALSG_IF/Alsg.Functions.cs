@@ -105,7 +105,7 @@ namespace ALSG_IF
         {
             // The question blocks until the user answers. Once the defaults are written the method
             // is not checked again and true is returned; only a declined reset returns false.
-            if (CheckMethodVolumeOutOfRange(iMethod, nSyrVolume) == false)
+            if (CheckMethodVolumeInRange(iMethod, nSyrVolume) == false)
             {
                 //ask to set default method parameter
                 if (MessageBox.Show("Method Volumes are out of range. Do you want to set to default values?", "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -129,7 +129,7 @@ namespace ALSG_IF
         {
             // Same pattern as the volume check: after accepting the defaults the speeds are not
             // compared again.
-            if (CheckMethodSpeedOutOfRange(iMethod, nSyrVolume) == false)
+            if (CheckMethodSpeedInRange(iMethod, nSyrVolume) == false)
             {
                 //ask to set default method parameter
                 if (MessageBox.Show("Method Speeds are out of range. Do you want to set to default values?", "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -154,7 +154,7 @@ namespace ALSG_IF
 
             // Same pattern as the volume check: after accepting the defaults the washes are not
             // compared again.
-            if (CheckForWashStationOutOfRange(iMethod, nWashStation) == false)
+            if (CheckForWashStationInRange(iMethod, nWashStation) == false)
             {
                 //ask to set default method parameter
                 if (MessageBox.Show("Wash Station Washes are out of range. Do you want to set to default values?", "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -223,7 +223,7 @@ namespace ALSG_IF
         /// <summary>
         /// Checks if the method washes are possible with the wash station type.
         /// </summary>
-        public bool CheckForWashStationOutOfRange(int iMethod, ALSG_DEF.WashStationType nWashStation)
+        public bool CheckForWashStationInRange(int iMethod, ALSG_DEF.WashStationType nWashStation)
         {
 
             // WS_TYP_SW accepts no washes with solvent 2 or 3. The other three listed types accept
@@ -267,9 +267,9 @@ namespace ALSG_IF
         /// <summary>
         /// Checks if the injection volume is inside the range of the Syringe volume.
         /// </summary>
-        public bool CheckMethodVolumeOutOfRange(int iMethod, ALSG_DEF.SyringeVolume nSyrVolume)
+        public bool CheckMethodVolumeInRange(int iMethod, ALSG_DEF.SyringeVolume nSyrVolume)
         {
-            // Despite the method name, true means the volume fits the syringe and false means it
+            // True means the volume fits the syringe and false means it
             // exceeds it. A total equal to the syringe size passes: on a 10 µl syringe a 2 µl air
             // gap plus 8 µl sample passes, and 8.5 µl sample fails. An unlisted syringe value
             // gives a maximum of 0, so any positive volume fails.
@@ -352,7 +352,7 @@ namespace ALSG_IF
         /// <summary>
         /// Checks if the method speeds are under the maximum speed of the Syringe volume.
         /// </summary>
-        public bool CheckMethodSpeedOutOfRange(int iMethod, ALSG_DEF.SyringeVolume nSyrVolume)
+        public bool CheckMethodSpeedInRange(int iMethod, ALSG_DEF.SyringeVolume nSyrVolume)
         {
             // As with the volume check, true means within limits and false means a speed is too
             // high. A speed equal to its limit passes. Only the solvent filling, sample filling

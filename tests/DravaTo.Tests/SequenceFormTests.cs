@@ -174,19 +174,19 @@ namespace DravaTo.Tests
             Alsg clsAlsg = new Alsg();
             clsAlsg.MethodParameters[0].dSISampleVol = 8;
             clsAlsg.MethodParameters[0].dSIAirGapVol = 2;
-            Assert.True(clsAlsg.CheckMethodVolumeOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+            Assert.True(clsAlsg.CheckMethodVolumeInRange(0, SyringeVolume.SYR_VOL_10_UL));
             clsAlsg.MethodParameters[0].dSISampleVol = 8.5;
-            Assert.False(clsAlsg.CheckMethodVolumeOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+            Assert.False(clsAlsg.CheckMethodVolumeInRange(0, SyringeVolume.SYR_VOL_10_UL));
             clsAlsg.Parameters.nSamplerMode = (short)SamplerModel.HPLC;
-            Assert.True(clsAlsg.CheckMethodVolumeOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
+            Assert.True(clsAlsg.CheckMethodVolumeInRange(0, SyringeVolume.SYR_VOL_10_UL));
 
             clsAlsg.MethodParameters[0].dInjectionSpeed = 151;
-            Assert.False(clsAlsg.CheckMethodSpeedOutOfRange(0, SyringeVolume.SYR_VOL_10_UL));
-            Assert.True(clsAlsg.CheckMethodSpeedOutOfRange(0, SyringeVolume.SYR_VOL_25_UL));
+            Assert.False(clsAlsg.CheckMethodSpeedInRange(0, SyringeVolume.SYR_VOL_10_UL));
+            Assert.True(clsAlsg.CheckMethodSpeedInRange(0, SyringeVolume.SYR_VOL_25_UL));
 
             clsAlsg.MethodParameters[0].nPostSolv2 = 1;
-            Assert.False(clsAlsg.CheckForWashStationOutOfRange(0, WashStationType.WS_TYP_SW));
-            Assert.True(clsAlsg.CheckForWashStationOutOfRange(0, WashStationType.WS_TYP_SSW));
+            Assert.False(clsAlsg.CheckForWashStationInRange(0, WashStationType.WS_TYP_SW));
+            Assert.True(clsAlsg.CheckForWashStationInRange(0, WashStationType.WS_TYP_SSW));
         }
     }
 }
